@@ -33,7 +33,6 @@ namespace Telerik.WinControls.UI
             this.grid.MultiSelect = false;
             this.grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            this.grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             this.grid.CellClick += new DataGridViewCellEventHandler(this.grid_CellClick);
             this.Controls.Add(this.grid);
         }

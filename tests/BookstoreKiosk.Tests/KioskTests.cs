@@ -64,14 +64,19 @@ namespace BookstoreKiosk.Tests
         }
 
         [Fact]
-        public void DetailsShowMissingAuthorsDatesAndCoversAndStripTagsAcrossLines()
+        public void DetailsHandleLongTextMissingAuthorsDatesAndCoversAndTagsAcrossLines()
         {
             using (MainForm form = Start())
             {
                 RichTextBox text = Find<RichTextBox>(form);
+                Pick(form, "Night Trains of Europe");
+                Assert.Equal(RichTextBoxScrollBars.ForcedVertical, text.ScrollBars);
+
+                Click(Find<RadButton>(form, "btnBack"));
                 Pick(form, "A Short History of Maps");
                 Assert.StartsWith("by \nFormat: Paperback\nPublished: 1999\n", text.Text);
                 Assert.EndsWith("\n\n\nFrom clay tablets to satellites.", text.Text);
+                Assert.Equal(RichTextBoxScrollBars.None, text.ScrollBars);
 
                 Click(Find<RadButton>(form, "btnBack"));
                 Pick(form, "Cooking with Seasonal Vegetables");
