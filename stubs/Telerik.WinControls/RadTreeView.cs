@@ -104,7 +104,7 @@ namespace Telerik.WinControls.UI
             set
             {
                 if (value && this.TreeNode.TreeView != null)
-                    this.TreeNode.TreeView.SelectedNode = this.TreeNode;
+                    ((RadTreeView)this.TreeNode.TreeView.Parent).SelectedNode = this;
             }
         }
     }

@@ -25,16 +25,18 @@ namespace Telerik.BookstoreKiosk
         public ContentContainerControl()
         {
             this.BackColor = Color.Transparent;
-            this.Details = new DetailsUserControl();
             this.AddView(ContentContainerModes.GridView, new GridUserControl());
-            this.AddView(ContentContainerModes.DetailsView, this.Details);
+            this.AddView(ContentContainerModes.DetailsView, new DetailsUserControl());
             this.AddView(ContentContainerModes.TOCView, new TocControl());
             this.currentView = this.views[ContentContainerModes.GridView];
             this.Size = this.currentView.Size;
             this.currentView.Visible = true;
         }
 
-        internal DetailsUserControl Details { get; private set; }
+        internal DetailsUserControl Details
+        {
+            get { return (DetailsUserControl)this.views[ContentContainerModes.DetailsView]; }
+        }
 
         /// <summary>
         /// Fades the current view out and, when that ends, sizes the container for the chosen view
