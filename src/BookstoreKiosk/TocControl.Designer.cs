@@ -666,18 +666,6 @@ namespace BookstoreKiosk
             this.radTreeView1.Nodes.Add(radTreeNode32);
             this.radTreeView1.Nodes.Add(radTreeNode39);
             this.radTreeView1.Nodes.Add(radTreeNode40);
-            this.radTreeView1.Nodes.Add(radTreeNode46);
-            this.radTreeView1.Nodes.Add(radTreeNode49);
-            this.radTreeView1.Nodes.Add(radTreeNode50);
-            this.radTreeView1.Nodes.Add(radTreeNode51);
-            this.radTreeView1.Nodes.Add(radTreeNode52);
-            this.radTreeView1.Nodes.Add(radTreeNode53);
-            this.radTreeView1.Nodes.Add(radTreeNode59);
-            this.radTreeView1.Nodes.Add(radTreeNode61);
-            this.radTreeView1.Nodes.Add(radTreeNode66);
-            this.radTreeView1.Nodes.Add(radTreeNode74);
-            this.radTreeView1.Nodes.Add(radTreeNode81);
-            this.radTreeView1.Nodes.Add(radTreeNode82);
             this.radTreeView1.PathSeparator = ".";
             this.radTreeView1.PlusMinusAnimationStep = 0.025D;
             this.radTreeView1.RootElement.AccessibleDescription = "";

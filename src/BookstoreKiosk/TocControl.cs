@@ -42,7 +42,6 @@ namespace BookstoreKiosk
                 global::BookstoreKiosk.Properties.Resources.image3,
                 global::BookstoreKiosk.Properties.Resources.image4,
                 global::BookstoreKiosk.Properties.Resources.image5,
-                global::BookstoreKiosk.Properties.Resources.image5,
                 global::BookstoreKiosk.Properties.Resources.image6,
                 global::BookstoreKiosk.Properties.Resources.image7,
                 global::BookstoreKiosk.Properties.Resources.image8,

@@ -144,17 +144,19 @@ namespace BookstoreKiosk.Tests
                 Assert.Equal("Who Should Use This Guide", tree.Nodes[0].Nodes[1].Text);
                 Assert.Equal("R.A.D.Editor Toolbars", tree.Nodes[3].Text);
                 Assert.Equal("Tag Inspector", tree.Nodes[5].Nodes[0].Text);
+                Assert.Equal(12, tree.Nodes.Count);
+                Assert.Equal("Working With Tables", tree.Nodes[11].Text);
 
-                // Each pick shows the next page, whichever node it is, and wraps after the tenth.
+                // Each pick shows the next page, whichever node it is, and wraps after the last.
                 int[] nodes = { 3, 1, 7, 2, 9, 4, 6, 5, 8, 3, 2 };
                 for (int pick = 0; pick < nodes.Length; pick++)
                 {
                     tree.SelectedNode = tree.Nodes[nodes[pick]];
-                    Assert.Same(images[(pick + 1) % 10], page.Image);
+                    Assert.Same(images[(pick + 1) % images.Length], page.Image);
                 }
 
                 tree.SelectedNode = null;
-                Assert.Same(images[1], page.Image);
+                Assert.Same(images[nodes.Length % images.Length], page.Image);
             }
         }
 

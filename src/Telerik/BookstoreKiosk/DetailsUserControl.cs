@@ -73,8 +73,11 @@ namespace Telerik.BookstoreKiosk
         {
             this.gridCategoryID = gridCategoryID;
             // bookID must match a row in books. An empty table, including one returned after a
-            // reported OLE DB error, makes Rows[0] throw.
-            DataRow dataSource = this.GetData(bookID).Rows[0];
+            // reported OLE DB error, leaves the details as they were.
+            DataTable table = this.GetData(bookID);
+            if (table.Rows.Count == 0)
+                return;
+            DataRow dataSource = table.Rows[0];
             if (!dataSource.IsNull(0))
             {
                 Image coverImage;
@@ -94,13 +97,17 @@ namespace Telerik.BookstoreKiosk
                     scale = (double)pictureBox.Width / (double)coverImage.Width;
                     newSize = new Size((int)(scale * coverImage.Width), (int)(scale * coverImage.Height));
 
-                    coverImage = new Bitmap(coverImage, newSize);
+                    Image decodedImage = coverImage;
+                    coverImage = new Bitmap(decodedImage, newSize);
+                    decodedImage.Dispose();
                     pictureBox.Size = newSize;
 
                     // This keeps Look Inside 25 pixels under the resized cover. With the box at Y
                     // 8 and height 250, it lands at Y 283.
                     this.btnTOC.Location = new Point(120, this.pictureBox.Location.Y + this.pictureBox.Height + 25);
 
+                    if (pictureBox.Image != null)
+                        pictureBox.Image.Dispose();
                     pictureBox.Image = coverImage;
                     pictureBox.BorderStyle = BorderStyle.None;
                 }

@@ -413,19 +413,7 @@ namespace Telerik.BookstoreKiosk
             radTreeNode24,
             radTreeNode32,
             radTreeNode39,
-            radTreeNode40,
-            radTreeNode46,
-            radTreeNode49,
-            radTreeNode50,
-            radTreeNode51,
-            radTreeNode52,
-            radTreeNode53,
-            radTreeNode59,
-            radTreeNode61,
-            radTreeNode66,
-            radTreeNode74,
-            radTreeNode81,
-            radTreeNode82});
+            radTreeNode40});
             this.radTreeView1.PathSeparator = ".";
             this.radTreeView1.Size = new System.Drawing.Size(368, 423);
             this.radTreeView1.SpacingBetweenNodes = -1;

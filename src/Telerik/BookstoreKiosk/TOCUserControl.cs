@@ -23,7 +23,6 @@ namespace Telerik.BookstoreKiosk
             global::BookstoreKiosk.Properties.Resources.image3,
             global::BookstoreKiosk.Properties.Resources.image4, 
             global::BookstoreKiosk.Properties.Resources.image5,
-            global::BookstoreKiosk.Properties.Resources.image5,
             global::BookstoreKiosk.Properties.Resources.image6,
             global::BookstoreKiosk.Properties.Resources.image7,
             global::BookstoreKiosk.Properties.Resources.image8,
@@ -51,9 +50,9 @@ namespace Telerik.BookstoreKiosk
             if (this.radTreeView1.SelectedNode != null)
             {
                 sum++;
-                // The counter wraps after index 9 and is bumped before use, so the first pick
-                // shows images[1] and later picks run 2…9, 0, 1. The array must keep ten entries.
-                if (sum > 9) sum = 0;
+                // The counter wraps after the last index and is bumped before use, so the first
+                // pick shows images[1] and later picks run 2…8, 0, 1.
+                if (sum >= images.Length) sum = 0;
                 this.pictureBox1.Image = images[sum];
             }
         }
